@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+
+[Serializable]
+public partial class GUIFullscreen : MonoBehaviour {
+	
+	
+	public virtual void Start () {
+ThisGUITexture = guiTexture;
+screenwidth = Screen.width;
+screenheight = Screen.height;
+// Negative half-size offsets centre the inset on the object's position so the image covers the
+// whole screen.
+ThisGUITexture.pixelInset = new Rect((0 - screenwidth / 2), (0 - screenheight / 2), screenwidth, screenheight);
+}
+
+
+public virtual void Update () {
+
+}
+public virtual void Main () {
+}
+}
