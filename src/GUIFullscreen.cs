@@ -4,7 +4,9 @@ using UnityEngine;
 
 [Serializable]
 public partial class GUIFullscreen : MonoBehaviour {
-	
+	public GUITexture ThisGUITexture;
+	public int screenwidth;
+	public int screenheight;
 	
 	public virtual void Start () {
 ThisGUITexture = guiTexture;

@@ -4,7 +4,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class GUIManagerScript : MonoBehaviour {
-	
+	public GUIText ThisGUIText;
+	public int screenwidth;
 	
 	public virtual void Start () {
 ThisGUIText = guiText;

@@ -4,6 +4,9 @@ using UnityEngine;
 
 [Serializable]
 public partial class SpriteAnimation : MonoBehaviour {
+	public int uvAnimationTileX;
+	public int uvAnimationTileY;
+	public float framesPerSecond;
 	public SpriteAnimation() {
 		uvAnimationTileX = 24;
 		uvAnimationTileY = 1;

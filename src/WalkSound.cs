@@ -4,7 +4,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class WalkSound : MonoBehaviour {
-	
+	public AudioSource footsound;
+	public int PlaySound;
 	
 	public virtual void Start () {
 
