@@ -10,8 +10,7 @@ public partial class GUIManagerScript : MonoBehaviour {
 	public virtual void Start () {
 ThisGUIText = guiText;
 screenwidth = Screen.width;
-// The Y terms cancel, so only the X offset of one fifteenth of screen width is added.
-ThisGUIText.pixelOffset = (ThisGUIText.pixelOffset + new Vector2((screenwidth / 15), (-screenwidth / 15 + screenwidth / 15)));
+ThisGUIText.pixelOffset = ThisGUIText.pixelOffset + new Vector2(screenwidth / 15, 0);
 ThisGUIText.fontSize = screenwidth / 15;
 }
 
