@@ -14,7 +14,7 @@ screenwidth = Screen.width;
 screenheight = Screen.height;
 // Negative half-size offsets centre the inset on the object's position so the image covers the
 // whole screen.
-ThisGUITexture.pixelInset = new Rect((0 - screenwidth / 2), (0 - screenheight / 2), screenwidth, screenheight);
+ThisGUITexture.pixelInset = new Rect(-screenwidth / 2, -screenheight / 2, screenwidth, screenheight);
 }
 
 

@@ -11,7 +11,7 @@ public partial class GUIP3ManagerScript : MonoBehaviour {
 ThisGUIText = guiText;
 screenwidth = Screen.width;
 // Shifts right by width/15 and down by width/8; at 1200 px wide, 80 right, 150 down.
-ThisGUIText.pixelOffset = (ThisGUIText.pixelOffset + new Vector2((screenwidth / 15), (-screenwidth / 8)));
+ThisGUIText.pixelOffset = ThisGUIText.pixelOffset + new Vector2(screenwidth / 15, -screenwidth / 8);
 ThisGUIText.fontSize = screenwidth / 15;
 }
 
